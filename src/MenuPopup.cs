@@ -1,0 +1,47 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class MenuPopup : MonoBehaviour
+{
+	public virtual void NoButtonRestart()
+	{
+		var isOpen = true;
+		if(restartPopup == isOpen)
+		{
+			restartPopup=false;
+			restartPopupCanvas.enabled = false;
+		}
+	}
+	
+	public virtual void NoButtonExit()
+	{
+		var isOpen = true;
+		if(exitPopup == isOpen)
+		{
+			exitPopup = false;	
+			exitPopupCanvas.enabled = false;
+		}
+	}
+	public virtual void RestartMenu()
+	{
+		if(!restartPopup)
+		{
+			restartPopup = true;
+			restartPopupCanvas.enabled = true;
+		}
+	}
+
+	public virtual void ExitMenu()
+	{
+		if(!exitPopup)
+		{
+			exitPopup = true;
+			exitPopupCanvas.enabled = true;
+		}
+	}
+
+	public virtual void Main()
+	{
+
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ScrollingTexture : MonoBehaviour
+{
+	public ScrollingTexture() { scrollSpeed = 0.9f; scrollSpeed2 = 0.9f; }
+	public virtual void FixedUpdate()
+	{
+		float offsetx = Time.time * scrollSpeed;
+		float offsety = Time.time * scrollSpeed2;
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(offsety, -offsetx);
+	}
+}
