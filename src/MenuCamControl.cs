@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class MenuCamControl : MonoBehaviour
 {
+	public Transform currentMount;
+	public float speedFactor;
 	public MenuCamControl() => speedFactor = 0.1f;
 	public virtual void Update()
 	{

@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class MenuPopup : MonoBehaviour
 {
+	public Canvas restartPopupCanvas, exitPopupCanvas;
+	public bool restartPopup, exitPopup;
 	public virtual void NoButtonRestart()
 	{
 		var isOpen = true;

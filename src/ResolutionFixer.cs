@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class ResolutionFixer : MonoBehaviour
 {
+	public Transform MainCamera;
+	public bool ChangeX, ChangeY, ChangeXRotated, ChangeYRotated;
+	public float WorkingXorRatio, WorkingYorRatio, HeightStore, WidthStore, ratiox, ratioy, xdistance, newxdistance;
 	public ResolutionFixer() { }
 	public virtual void Start()
 	{

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class ScrollingTexture : MonoBehaviour
 {
+	public float scrollSpeed, scrollSpeed2;
 	public ScrollingTexture() { scrollSpeed = 0.9f; scrollSpeed2 = 0.9f; }
 	public virtual void FixedUpdate()
 	{
