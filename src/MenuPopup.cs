@@ -7,8 +7,7 @@ public partial class MenuPopup : MonoBehaviour
 	public bool restartPopup, exitPopup;
 	public virtual void NoButtonRestart()
 	{
-		var isOpen = true;
-		if(restartPopup == isOpen)
+		if(restartPopup)
 		{
 			restartPopup=false;
 			restartPopupCanvas.enabled = false;
@@ -17,8 +16,7 @@ public partial class MenuPopup : MonoBehaviour
 	
 	public virtual void NoButtonExit()
 	{
-		var isOpen = true;
-		if(exitPopup == isOpen)
+		if(exitPopup)
 		{
 			exitPopup = false;	
 			exitPopupCanvas.enabled = false;
