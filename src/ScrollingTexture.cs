@@ -8,8 +8,8 @@ public partial class ScrollingTexture : MonoBehaviour
 	public ScrollingTexture() { scrollSpeed = 0.9f; scrollSpeed2 = 0.9f; }
 	public virtual void FixedUpdate()
 	{
-		float offsetx = Time.time * scrollSpeed;
-		float offsety = Time.time * scrollSpeed2;
-		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(offsety, -offsetx);
+		float offsety = Time.time * scrollSpeed;
+		float offsetx = Time.time * scrollSpeed2;
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(offsetx, -offsety);
 	}
 }
